@@ -180,6 +180,7 @@ namespace 网络
 
             Properties.Settings.Default.SYCS = Properties.Settings.Default.SYCS + 1;
             timer1.Enabled = true;
+            timer2.Enabled = true;
             JCRQ();
             JCYue();
             PerformanceCounterCategory performacecounter = new PerformanceCounterCategory("Network Interface");
