@@ -18,9 +18,9 @@ namespace 网络.Tests
             for (int i = 0; i < 2; i++)
             {
                 Form1 form1 = 启动();
-                form1.f_down_jj = 128 * 1024;
-                form1.f_up_jj = 128 * 512;
-                form1.f_total_jj = 128 * 1536;
+                form1.f_down_jj = 1024 * 1024;
+                form1.f_up_jj = 1024 * 512;
+                form1.f_total_jj = 1024 * 1536;
                 点(form1, "退出");
             }
             DataTable tian = 查("SELECT top 5 日期, 下载统计, 上传统计, 全部统计 FROM Tian order by ID desc");

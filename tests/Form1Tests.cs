@@ -78,7 +78,7 @@ namespace 网络.Tests
         {
             if (另起进程(this)) return;
             Form1 form1 = 启动();
-            form1.f_down_jj = 128 * 2048;
+            form1.f_down_jj = 1024 * 2048;
             form1.LiuLiang();
             Assert.Equal("下载统计: 2,048.00 MB", ((Label)字段(form1, "label7")).Text);
             form1.LiuLiang();

@@ -12,9 +12,9 @@ namespace 网络.Tests
         {
             if (另起进程(this)) return;
             Form1 form1 = 启动();
-            form1.f_down_jj = 128 * 1024;
-            form1.f_up_jj = 128 * 512;
-            form1.f_total_jj = 128 * 1536;
+            form1.f_down_jj = 1024 * 1024;
+            form1.f_up_jj = 1024 * 512;
+            form1.f_total_jj = 1024 * 1536;
             for (int i = 0; i < 2; i++)
             {
                 DataTable tian = null, yue = null;

@@ -268,32 +268,32 @@ namespace 网络
             this.f_total_jj = f_total_jj + total;
             if (f_down_jj_mb < 1024)
             {
-                f_down_jj_mb = f_down_jj / 128.00F;
+                f_down_jj_mb = f_down_jj / 1024.00F;
                 label7.Text = "下载统计: " + String.Format("{0:N}", this.f_down_jj_mb) + " MB";
             }
             else if (f_down_jj_mb >= 1024)
             {
-                f_down_jj_gb = f_down_jj / 128.000F / 1024;
+                f_down_jj_gb = f_down_jj / 1024.000F / 1024;
                 label7.Text = "下载统计: " + String.Format("{0:N}", this.f_down_jj_gb) + " GB";
             }
             if (f_up_jj_mb < 1024)
             {
-                f_up_jj_mb = f_up_jj / 128.00F;
+                f_up_jj_mb = f_up_jj / 1024.00F;
                 label8.Text = "上传统计: " + String.Format("{0:N}", this.f_up_jj_mb) + " MB";
             }
             else if (f_up_jj_mb >= 1024)
             {
-                f_up_jj_gb = f_up_jj / 128.000F / 1024;
+                f_up_jj_gb = f_up_jj / 1024.000F / 1024;
                 label8.Text = "上传统计: " + String.Format("{0:N}", this.f_up_jj_gb) + " GB";
             }
             if (f_total_jj_mb < 1024)
             {
-                f_total_jj_mb = f_total_jj / 128.00F;
+                f_total_jj_mb = f_total_jj / 1024.00F;
                 label9.Text = "全部统计: " + String.Format("{0:N}", this.f_total_jj_mb) + " MB";
             }
             else if (f_total_jj_mb >= 1024)
             {
-                f_total_jj_gb = f_total_jj / 128.000F / 1024;
+                f_total_jj_gb = f_total_jj / 1024.000F / 1024;
                 label9.Text = "全部统计: " + String.Format("{0:N}", this.f_total_jj_gb) + " GB";
             }
         }
@@ -772,9 +772,9 @@ namespace 网络
         }
         public void insert_RBG()
         {
-            rb_down_gb = f_down_jj / 128 / 1024;
-            rb_up_gb = f_up_jj / 128 / 1024;
-            rb_total_gb = f_total_jj / 128 / 1024;
+            rb_down_gb = f_down_jj / 1024 / 1024;
+            rb_up_gb = f_up_jj / 1024 / 1024;
+            rb_total_gb = f_total_jj / 1024 / 1024;
             string jsonnBuilder = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
             OleDbConnection connection = new OleDbConnection(jsonnBuilder);
             string sql, sql1, sql2;
