@@ -32,6 +32,12 @@ namespace 网络.Tests
             Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), yue.Rows[0][0]);
             Assert.Equal(new[] { 2.0, 1.0, 3.0 }, 流量(yue.Rows[0]));
             Assert.Equal(new[] { 0.0, 0.0, 0.0 }, 流量(yue.Rows[1]));
+            //过了半夜的第一次计时 (上次计时在昨天): 记下今天
+            Form1 f1 = 启动();
+            查("update Tian set 日期 = '" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss") + "' where ID = (select max(ID) from Tian)");
+            设字段(f1, "rq", DateTime.Today.AddDays(-1));
+            等(1500);
+            Assert.Equal(DateTime.Today, 查("SELECT top 1 日期 FROM Tian order by ID desc").Rows[0][0]);
         }
     }
 }

@@ -162,6 +162,10 @@ namespace 网络
         Font f = new Font("宋体", 9);
         SolidBrush str = new SolidBrush(Color.Red);
         int i_gdi;
+        /// <summary>
+        /// 上次计时的日期
+        /// </summary>
+        DateTime rq = DateTime.Today;
 
         public Form1()
         {
@@ -213,7 +217,7 @@ namespace 网络
         private void timer1_Tick(object sender, EventArgs e)
         {
             DateTime t = System.DateTime.Now;
-            if (t.ToLongTimeString() == "23:59:59")
+            if (t.AddSeconds(2).Date != t.Date)
             {
                 insert_RBG();
                 insert_YBG();
@@ -221,8 +225,9 @@ namespace 网络
                 f_up_jj = 0;
                 f_total_jj = 0;
             }
-            if (System.DateTime.Now.ToLongTimeString() == "0:00:00")
+            if (t.Date != rq)
             {
+                rq = t.Date;
                 JCRQ();
                 JCYue();
             }
