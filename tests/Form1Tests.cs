@@ -26,6 +26,15 @@ namespace 网络.Tests
         }
 
         [Fact]
+        public void 只有一个网卡时_启动选它()
+        {
+            if (另起进程(this, true)) return;
+            Form1 form1 = 启动();
+            Assert.Equal("lo", form1.performanceCounter1.InstanceName);
+            Assert.Equal("lo", ((Form2)字段(form1, "f2")).comboBox1.Text);
+        }
+
+        [Fact]
         public void 试用32次后_启动被拒绝_下次也一样()
         {
             if (另起进程(this)) return;

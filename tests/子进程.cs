@@ -59,9 +59,10 @@ namespace 网络.Tests
         }
 
         /// <summary>
-        /// 在 xunit 里: 用新的 HOME 另起一个进程跑这个测试, 它失败这里就失败, 返回 true; 在那个进程里返回 false
+        /// 在 xunit 里: 用新的 HOME 另起一个进程跑这个测试, 它失败这里就失败, 返回 true; 在那个进程里返回 false。
+        /// 只有lo: 那个进程在只有 lo 一个网卡的网络命名空间里
         /// </summary>
-        public static bool 另起进程(object test, [CallerMemberName] string method = null)
+        public static bool 另起进程(object test, bool 只有lo = false, [CallerMemberName] string method = null)
         {
             if (Environment.GetEnvironmentVariable(标记) != null)
             {
@@ -69,7 +70,8 @@ namespace 网络.Tests
             }
             string home = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(home);
-            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + new Uri(typeof(子进程).Assembly.CodeBase).LocalPath + "\" " + test.GetType().FullName + ":" + method);
+            string args = "\"" + new Uri(typeof(子进程).Assembly.CodeBase).LocalPath + "\" " + test.GetType().FullName + ":" + method;
+            ProcessStartInfo info = 只有lo ? new ProcessStartInfo("unshare", "-rn sh -c 'ip link set lo up && exec mono " + args + "'") : new ProcessStartInfo("mono", args);
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             info.EnvironmentVariables["HOME"] = home;

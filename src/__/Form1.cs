@@ -197,10 +197,10 @@ namespace 网络
                     this.f2.comboBox1.Items.Add(s[i]);
                 }
             }
-            this.f2.comboBox1.Text = s[1];
-            this.performanceCounter1.InstanceName = s[1];
-            this.performanceCounter2.InstanceName = s[1];
-            this.performanceCounter3.InstanceName = s[1];
+            this.f2.comboBox1.Text = (string)this.f2.comboBox1.Items[0];
+            this.performanceCounter1.InstanceName = this.f2.comboBox1.Text;
+            this.performanceCounter2.InstanceName = this.f2.comboBox1.Text;
+            this.performanceCounter3.InstanceName = this.f2.comboBox1.Text;
 
 
 
