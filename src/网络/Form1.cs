@@ -187,8 +187,8 @@ namespace 网络
             timer2.Enabled = true;
             JCRQ();
             JCYue();
-            PerformanceCounterCategory performacecounter = new PerformanceCounterCategory("Network Interface");
-            string[] s = performacecounter.GetInstanceNames();
+            PerformanceCounterCategory category = new PerformanceCounterCategory("Network Interface");
+            string[] s = category.GetInstanceNames();
             for (int i = 0; i < s.Length; i++)
             {
                 if (s[i] != "MS TCP Loopback interface")
@@ -744,8 +744,8 @@ namespace 网络
         }
         public void JCRQ()
         {
-            string jsonnBuilder = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
-            OleDbConnection connection = new OleDbConnection(jsonnBuilder);
+            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
+            OleDbConnection connection = new OleDbConnection(connectionString);
             string sql;
             sql = "SELECT top 1 日期 FROM Tian order by ID desc";
             connection.Open();
@@ -762,8 +762,8 @@ namespace 网络
         }
         public void insert_RQ()
         {
-            string jsonnBuilder = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
-            OleDbConnection connection = new OleDbConnection(jsonnBuilder);
+            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
+            OleDbConnection connection = new OleDbConnection(connectionString);
             string sql = "insert into Tian(日期) values (@日期)";
 
             connection.Open();
@@ -780,8 +780,8 @@ namespace 网络
             rb_down_gb = f_down_jj / 1024 / 1024;
             rb_up_gb = f_up_jj / 1024 / 1024;
             rb_total_gb = f_total_jj / 1024 / 1024;
-            string jsonnBuilder = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
-            OleDbConnection connection = new OleDbConnection(jsonnBuilder);
+            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
+            OleDbConnection connection = new OleDbConnection(connectionString);
             string sql, sql1, sql2;
             sql = "SELECT top 1 日期 FROM Tian order by ID desc";
             sql1 = "SELECT top 1 ID FROM Tian order by ID desc";
@@ -813,8 +813,8 @@ namespace 网络
         public void JCYue()
         {
 
-            string jsonnBuilder = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
-            OleDbConnection connection = new OleDbConnection(jsonnBuilder);
+            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
+            OleDbConnection connection = new OleDbConnection(connectionString);
             string sql;
             sql = "SELECT top 1 日期 FROM Yue order by ID desc";
             connection.Open();
@@ -843,8 +843,8 @@ namespace 网络
         }
         public void insert_Yue()
         {
-            string jsonnBuilder = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
-            OleDbConnection connection = new OleDbConnection(jsonnBuilder);
+            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
+            OleDbConnection connection = new OleDbConnection(connectionString);
             string sql = "insert into Yue(日期) values (@日期)";
 
             connection.Open();
@@ -857,11 +857,11 @@ namespace 网络
         }
         public void insert_YBG()
         {
-            string jsonnBuilder = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
-            OleDbConnection connection = new OleDbConnection(jsonnBuilder);
+            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
+            OleDbConnection connection = new OleDbConnection(connectionString);
             string sql = "SELECT sum(下载统计),sum(上传统计),sum(全部统计) FROM Tian where (DateDiff('m', 日期, NOW()) = 0)";
 
-            OleDbDataAdapter oda = new OleDbDataAdapter(sql, jsonnBuilder);
+            OleDbDataAdapter oda = new OleDbDataAdapter(sql, connectionString);
 
             DataTable dt = new DataTable();
 

@@ -34,9 +34,9 @@ namespace 网络
         /// </summary>
         DataTable BaoBiao(string biao)
         {
-            string jsonnBuilder = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
+            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|Data.dat";
             string sql = "SELECT 日期,下载统计,上传统计,全部统计 FROM " + biao + " order by ID desc";
-            OleDbDataAdapter oda = new OleDbDataAdapter(sql, jsonnBuilder);
+            OleDbDataAdapter oda = new OleDbDataAdapter(sql, connectionString);
             DataTable dt = new DataTable();
             oda.Fill(dt);
             return dt;
