@@ -331,8 +331,7 @@ namespace 网络
             foreach (double d in l)
             {
 
-                float m = (float)d;
-                j[i] = m;
+                j[i] = (float)d;
                 i++;
             }
             for (int x = 50, t = 0; x < sz + 50 && t < sz; x++, t++)
@@ -348,8 +347,7 @@ namespace 网络
             foreach (double d in l_up)
             {
 
-                float m = (float)d;
-                j[i] = m;
+                j[i] = (float)d;
                 i++;
             }
             for (int u = 599, u1 = 598, u2 = sz - 1, u3 = sz - 2; u > 50 && u1 > 50 && u2 > 0 && u3 > 0; u--, u1--, u2--, u3--)
